@@ -790,6 +790,15 @@ namespace MimeTor
             // milliseconds.
             return result * 1000;
         }
+
+        /// <summary>
+        /// 유지시간 표시창의 스핀버튼 범위: 00분 00초 ~ 59분 59초 (FileLoadAlldata 의 2010-01-01 기준)
+        /// </summary>
+        private void timerNumericUpDownSpeedInterval()
+        {
+            dateTimePickerBmpHoldTime.MinDate = new DateTime(2010, 1, 1, 0, 0, 0);
+            dateTimePickerBmpHoldTime.MaxDate = new DateTime(2010, 1, 1, 0, 59, 59);
+        }
         /*======================================================================================================================================*/
         private void lboxPlay_Click(object sender, EventArgs e)
         {
@@ -969,6 +978,87 @@ namespace MimeTor
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// 워치독 프로그램이 실행 파일 폴더에 있고 실행 중이 아니면 실행한다.
+        /// </summary>
+        private void TimerWatchProgramOn()
+        {
+            string watchDogPath = Path.Combine(Application.StartupPath, "DrasaNexWachdog.exe");
+            if (File.Exists(watchDogPath) && !isAliveWatchDogProgram())
+            {
+                Process.Start(watchDogPath);
+            }
+        }
+
+        /// <summary>
+        /// 1초 타이머: RS232 수신, 스케줄 판정, 워치독에 동작 알림
+        /// </summary>
+        private void TimerWatchDog_Tick(object sender, EventArgs e)
+        {
+            rs232Receive();
+            schedule_select_play();
+
+            Process[] pp = Process.GetProcessesByName("DrasaNexWachdog");
+            if (pp.GetLength(0) > 0)
+            {
+                COPYDATASTRUCT cds = new COPYDATASTRUCT();
+                cds.lpData = "alive";
+                cds.cbData = cds.lpData.Length + 1;
+                SendMessage(pp[0].MainWindowHandle, WM_COPYDATA, 0, ref cds);
+            }
+        }
+
+        /// <summary>
+        /// 수신된 줄마다 행 번호(0부터)를 읽어 통신 모드의 재생 주소로 넘긴다.
+        /// Mono 는 DataReceived 를 올리지 않으므로 타이머에서 읽는다.
+        /// </summary>
+        private void rs232Receive()
+        {
+            if (!serialPort1.IsOpen || serialPort1.BytesToRead == 0) return;
+
+            rs232Buffer += serialPort1.ReadExisting();
+            int newLine;
+            while ((newLine = rs232Buffer.IndexOf('\n')) >= 0)
+            {
+                string line = rs232Buffer.Substring(0, newLine).Trim();
+                rs232Buffer = rs232Buffer.Substring(newLine + 1);
+                if (int.TryParse(line, out int addr))
+                {
+                    rs232_addr = addr;
+                    rs232_in_flag = true;
+                }
+            }
+        }
+
+        private void cboxComPort_DropDown(object sender, EventArgs e)
+        {
+            cboxComPort.DataSource = SerialPort.GetPortNames();
+        }
+
+        private void btnRs232Connect_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (serialPort1.IsOpen) serialPort1.Close();
+                serialPort1.PortName = cboxComPort.Text;
+                if (cboxBaudrate.SelectedItem != null)
+                    serialPort1.BaudRate = Convert.ToInt32(cboxBaudrate.SelectedItem.ToString());
+                serialPort1.Open();
+                rs232Buffer = "";
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("RS232 통신 포트를 열 수 없습니다.", "DrasaNex Media Fasade Player");
+            }
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
+        private void btnRs232Cancel_Click(object sender, EventArgs e)
+        {
+            serialPort1.Close();
+            if (init_save_en) FileSave(configPath + "\\config.sys");
         }
         private void FileSave(string strPathName)
         {
@@ -1225,6 +1315,24 @@ namespace MimeTor
             }
 
             return 0;
+        }
+
+        /// <summary>
+        /// 미리보기 화면 채우기 방식: 0 노말, 1 늘리기, 2 가운데, 3 줌
+        /// </summary>
+        private void ScreenMode(int mode)
+        {
+            PictureBoxSizeMode[] sizeModes = { PictureBoxSizeMode.Normal, PictureBoxSizeMode.StretchImage, PictureBoxSizeMode.CenterImage, PictureBoxSizeMode.Zoom };
+            pboxScreen.SizeMode = sizeModes[mode];
+        }
+
+        private void rbScreenMode_CheckedChanged(object sender, EventArgs e)
+        {
+            // 선택이 풀리는 버튼은 건너뛰고, 선택된 버튼만 처리한다.
+            if (!((RadioButton)sender).Checked) return;
+            ScreenModeVar = rbNormal.Checked ? 0 : rbStretchImage.Checked ? 1 : rbCenterImage.Checked ? 2 : 3;
+            ScreenMode(ScreenModeVar);
+            if (init_save_en) FileSave(configPath + "\\config.sys");
         }
     }
 }

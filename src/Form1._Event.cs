@@ -477,6 +477,26 @@ namespace MimeTor
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
+        /// <summary>
+        /// 밝기와 R, G, B 단계(0% ~ 100%)로 채널별 배율을 정한다. 선택이 없는 채널은 100%.
+        /// </summary>
+        private void cbox_bright_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Func<ComboBox, double> step = cbox => cbox.SelectedIndex < 0 ? 1.0 : cbox.SelectedIndex / 20.0;
+            redFactor = step(cbox_bright) * step(cboxR);
+            greenFactor = step(cbox_bright) * step(cboxG);
+            blueFactor = step(cbox_bright) * step(cboxB);
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
+        private void cbox_speed_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            float rate = float.Parse(cbox_speed.SelectedItem.ToString());
+            speed = 1 / rate;
+            axWindowsMediaPlayer1.settings.rate = rate;
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
         private void cboxNorDayTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (init_save_en) FileSave(configPath + "\\config.sys");
@@ -696,6 +716,66 @@ namespace MimeTor
             }
         }
 
+        //계절 목록 1~4번째를 봄(3/1), 여름(6/1), 가을(9/1), 겨울(12/1 ~ 다음 해 3/1)로 설정
+        private void btn4SeasonSet_Click(object sender, EventArgs e)
+        {
+            int year = DateTime.Now.Year;
+            DateTime[] seasonStart = { new DateTime(year, 3, 1), new DateTime(year, 6, 1), new DateTime(year, 9, 1), new DateTime(year, 12, 1), new DateTime(year + 1, 3, 1) };
+            for (int i = 0; i < 4 && i < seasonList.Count / 2; i++)
+            {
+                seasonList[i * 2] = seasonStart[i];
+                seasonList[i * 2 + 1] = seasonStart[i + 1];
+            }
+            cboxNorDayTime.SelectedIndex = 1;
+            schedule_reSeason();
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
+        //선택한 행부터 다음 행은 앞 행의 끝에서 시작하고 선택한 행의 길이만큼 지속
+        private void btnAutoInc_Click(object sender, EventArgs e)
+        {
+            ListView listView = normalEvent ? listView1 : listView2;
+            List<DateTime> startEndList = normalEvent ? seasonList : eventList;
+            if (listView.SelectedIndices.Count == 0)
+            {
+                System.Windows.MessageBox.Show("선택된 영상이 없습니다.", "DrasaNex Media Fasade Player");
+                return;
+            }
+            int selNum = listView.SelectedIndices[0];
+            TimeSpan span = startEndList[selNum * 2 + 1] - startEndList[selNum * 2];
+            // 자정을 넘는 시간(예: 22시 ~ 02시)은 하루를 더한 길이
+            if (span < TimeSpan.Zero) span += TimeSpan.FromDays(1);
+            for (int i = selNum + 1; i < startEndList.Count / 2; i++)
+            {
+                startEndList[i * 2] = startEndList[i * 2 - 1];
+                startEndList[i * 2 + 1] = startEndList[i * 2] + span;
+            }
+            startEndRelabel();
+        }
+
+        //활성 목록의 시작/종료 시간을 새 행처럼 현재 시간으로
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            List<DateTime> startEndList = normalEvent ? seasonList : eventList;
+            for (int i = 0; i < startEndList.Count; i++)
+                startEndList[i] = DateTime.Now;
+            startEndRelabel();
+        }
+
+        //시작 시간을 현재 시간으로: dtSeasonEnd_ValueChanged 가 선택한 행에 쓴다.
+        private void btnNow_Click(object sender, EventArgs e)
+        {
+            dtSeasonStart.Value = DateTime.Now;
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
+        void startEndRelabel()
+        {
+            if (normalEvent) schedule_reSeason();
+            else schedule_reEvent();
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
         /// <summary>
         /// The active list is drawn black on MistyRose and the other one is greyed out, so the
         /// operator can see which list the buttons act on.
@@ -741,6 +821,18 @@ namespace MimeTor
                 dtSeasonStart.CustomFormat = "  MM월 dd일  tt hh시 mm분 ss초";
                 dtSeasonEnd.CustomFormat = "  MM월 dd일  tt hh시 mm분 ss초";
             }
+        }
+
+        /// <summary>
+        /// 시작/종료 설정은 평상시 계절 모드 또는 이벤트 목록에서만 보인다.
+        /// </summary>
+        private void dtSersonStartEndDisp()
+        {
+            bool visible = !normalEvent || rbtSeason.Checked;
+            label24.Visible = label16.Visible = visible;
+            dtSeasonStart.Visible = dtSeasonEnd.Visible = visible;
+            btnNow.Visible = btnAutoInc.Visible = btnReset.Visible = visible;
+            btn4SeasonSet.Visible = normalEvent && rbtSeason.Checked;
         }
 
         private void listView1_MouseDown(object sender, MouseEventArgs e)
@@ -1035,6 +1127,11 @@ namespace MimeTor
 
             startTime2 = dateTimePickerTimeStart2.Value;
             endTime2 = dateTimePickerTimeEnd2.Value;
+            if (init_save_en) FileSave(configPath + "\\config.sys");
+        }
+
+        private void cboxScheduleEnable_CheckedChanged(object sender, EventArgs e)
+        {
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
     }

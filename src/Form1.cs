@@ -122,6 +122,7 @@ namespace MimeTor
         
 
         private int rs232_addr = 0;
+        private string rs232Buffer = "";
 
         private bool screenDispDefance;
 

@@ -88,7 +88,8 @@ namespace MimeTor
         }
 
         /// <summary>
-        /// Only stores the caption; font and color are kept as references, not copies.
+        /// Stores the caption and repaints it over the picture; font and color are kept as
+        /// references, not copies.
         /// </summary>
         public void stringDisplay(string str, Font font, Brush color, float x, float y)
         {
@@ -97,6 +98,13 @@ namespace MimeTor
             _brushes = color;
             _xPos = x;
             _yPos = y;
+            pBoxAbsolute.Invalidate();
+        }
+
+        private void pBoxAbsolute_Paint(object sender, PaintEventArgs e)
+        {
+            if (!string.IsNullOrEmpty(_strDisp))
+                e.Graphics.DrawString(_strDisp, _font, _brushes, _xPos, _yPos);
         }
 
         protected override void Dispose(bool disposing)
@@ -123,6 +131,7 @@ namespace MimeTor
             pBoxAbsolute.Size = new System.Drawing.Size(206, 195);
             pBoxAbsolute.TabIndex = 0;
             pBoxAbsolute.TabStop = false;
+            pBoxAbsolute.Paint += new PaintEventHandler(pBoxAbsolute_Paint);
             // 
             // display
             // 
