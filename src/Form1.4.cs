@@ -673,7 +673,7 @@ namespace MimeTor
                     return;
                 }
 
-                ext = Path.GetExtension(strMovieCurrentPlay);
+                ext = Path.GetExtension(strMovieCurrentPlay).ToLower();
             }
 
             string evtStr = "";
@@ -694,13 +694,12 @@ namespace MimeTor
             try
             {
                 // Still images are held for a set time instead of timed by frames. The extension
-                // check is case sensitive, so ".JPG" takes the video path.
-                if (ext == ".bmp" || ext == ".jpg" || ext == ".jpeg" || ext == ".tiff" || ext == ".tif" || ext == ".exr" || ext == ".webp")
+                // is compared in lower case, so ".JPG" is an image too.
+                if (ext == ".bmp" || ext == ".jpg" || ext == ".jpeg" || ext == ".png" || ext == ".tiff" || ext == ".tif" || ext == ".exr" || ext == ".webp")
                 {
-                    // A 25 ms timer is used for images, but the hold count divides ms by 50, so
-                    // the hold runs for about half its set time unless other tick delays stretch
-                    // it.
-                    timerMoviePlay.Interval = 25;
+                    // A 50 ms timer is used for images, matching the hold count, which divides ms
+                    // by 50.
+                    timerMoviePlay.Interval = 50;
                     _intBmpJpgHoldTimeCurrenrCnt = 0;
                     // Example: a 1 min 30 s hold gives 90000 ms / 50 = 1800 counts.
                     _intBmpJpgHoldTimeCnt = bmpHoldTimeCalculation() / 50;
@@ -1198,27 +1197,24 @@ namespace MimeTor
         private void logProc(string strResult)
         {
             DateTime now = DateTime.Now;
-            // "hh" is a 12-hour clock with no AM/PM marker, so morning and evening entries look
-            // alike.
-            String NowDate = String.Format("{0:yyyy-MM-dd hh:mm:ss.fff}", now);
+            String NowDate = String.Format("{0:yyyy-MM-dd HH:mm:ss.fff}", now);
             string strLog = NowDate + " 에 " + strMovieCurrentPlay + strResult;
             logCommon(strLog);
         }
         private void logProc(string strResult, string mode)
         {
             DateTime now = DateTime.Now;
-            String NowDate = String.Format("{0:yyyy-MM-dd hh:mm:ss.fff}", now);
+            String NowDate = String.Format("{0:yyyy-MM-dd HH:mm:ss.fff}", now);
             string strLog = NowDate + " 에 " + strResult + mode;
             logCommon(strLog);
         }
         private void logCommon(string logInfo)
         {
             string strPath = configPath + "\\log.txt";
-            // When the log file does not exist yet, only the header line is written and this entry
-            // is dropped.
+            // When the log file does not exist yet, the header line is written before this entry.
             if (File.Exists(strPath) == false)
             {
-                _strTextLog = "DrasaNex Media Fasade Player Log File" + Environment.NewLine;
+                _strTextLog = "DrasaNex Media Fasade Player Log File" + Environment.NewLine + logInfo + Environment.NewLine;
             }
             else
             {

@@ -97,11 +97,8 @@ namespace MimeTor
                     System.Windows.MessageBox.Show("선택된 영상이 없습니다.", "DrasaNex Media Fasade Player");
                 else
                 {
-                    // selNum ends up as the last selected item, while the move below uses ii[0],
-                    // the first selected index. With a single selection these are the same row.
-                    int selNum = 0;
-                    foreach (ListViewItem iText in listView1.SelectedItems)
-                        selNum = iText.Index;
+                    // The row that moves is the first selected one, ii[0] below.
+                    int selNum = listView1.SelectedIndices[0];
 
                     //리스트 복사
                     ListViewItem lvi = new ListViewItem(new string[] { " ", listView1.Items[selNum].SubItems[1].Text });
@@ -138,9 +135,7 @@ namespace MimeTor
                     System.Windows.MessageBox.Show("선택된 영상이 없습니다.", "DrasaNex Media Fasade Player");
                 else
                 {
-                    int selNum = 0;
-                    foreach (ListViewItem iText in listView2.SelectedItems)
-                        selNum = iText.Index;
+                    int selNum = listView2.SelectedIndices[0];
 
                     //리스트 복사
                     ListViewItem lvi = new ListViewItem(new string[] { " ", listView2.Items[selNum].SubItems[1].Text });
@@ -173,9 +168,7 @@ namespace MimeTor
                     System.Windows.MessageBox.Show("선택된 영상이 없습니다.", "DrasaNex Media Fasade Player");
                 else
                 {
-                    int selNum = 0;
-                    foreach (ListViewItem iText in listView1.SelectedItems)
-                        selNum = iText.Index;
+                    int selNum = listView1.SelectedIndices[0];
 
                     //리스트 복사
                     ListViewItem lvi = new ListViewItem(new string[] { " ", listView1.Items[selNum].SubItems[1].Text });
@@ -209,9 +202,7 @@ namespace MimeTor
                     System.Windows.MessageBox.Show("선택된 영상이 없습니다.", "DrasaNex Media Fasade Player");
                 else
                 {
-                    int selNum = 0;
-                    foreach (ListViewItem iText in listView2.SelectedItems)
-                        selNum = iText.Index;
+                    int selNum = listView2.SelectedIndices[0];
 
                     //리스트 복사
                     ListViewItem lvi = new ListViewItem(new string[] { " ", listView2.Items[selNum].SubItems[1].Text });
@@ -244,11 +235,9 @@ namespace MimeTor
                 {
                     foreach (ListViewItem iText in listView1.SelectedItems)
                     {
-                        ListView.SelectedIndexCollection ii = this.listView1.SelectedIndices;
-
                         // The copy goes to the end of the list. Its first column is the item count
                         // taken before the add, which is the new row's own index.
-                        ListViewItem item1 = new ListViewItem(new string[] { listView1.Items.Count.ToString(), listView1.Items[ii[0]].SubItems[1].Text });
+                        ListViewItem item1 = new ListViewItem(new string[] { listView1.Items.Count.ToString(), iText.SubItems[1].Text });
                         listView1.Items.Add(item1);
                         // Two placeholder times are added so seasonList keeps one start/end pair
                         // per row, whatever the schedule mode is.
@@ -272,9 +261,7 @@ namespace MimeTor
                 {
                     foreach (ListViewItem iText in listView2.SelectedItems)
                     {
-                        ListView.SelectedIndexCollection ii = this.listView2.SelectedIndices;
-
-                        ListViewItem item1 = new ListViewItem(new string[] { listView2.Items.Count.ToString(), listView2.Items[ii[0]].SubItems[1].Text });
+                        ListViewItem item1 = new ListViewItem(new string[] { listView2.Items.Count.ToString(), iText.SubItems[1].Text });
                         listView2.Items.Add(item1);
                         // Adds a start/end pair for the new event row, keeping eventList at two
                         // entries per row.
@@ -303,9 +290,9 @@ namespace MimeTor
         private void listView1_DragDrop(object sender, DragEventArgs e)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-            // Only the first dropped file's extension is tested, and the comparison is
-            // case-sensitive, so ".MP4" does not match ".mp4".
-            string extension = Path.GetExtension(files[0]);
+            // Only the first dropped file's extension is tested, in lower case, so ".MP4" matches
+            // ".mp4".
+            string extension = Path.GetExtension(files[0]).ToLower();
 
             if (extension == ".avi" || extension == ".mpg" || extension == ".wmv" || extension == ".flv" ||
                     extension == ".mov" || extension == ".mp4" || extension == ".mkv" || extension == ".webm" ||
@@ -349,7 +336,7 @@ namespace MimeTor
         private void listView2_DragDrop(object sender, DragEventArgs e)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-            string extension = Path.GetExtension(files[0]);
+            string extension = Path.GetExtension(files[0]).ToLower();
             if (extension == ".avi" || extension == ".mpg" || extension == ".wmv" || extension == ".flv" ||
                     extension == ".mov" || extension == ".mp4" || extension == ".mkv" || extension == ".webm" ||
                     extension == ".jpg" || extension == ".jpeg" || extension == ".png" || extension == ".bmp" ||

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -96,11 +97,16 @@ namespace MimeTor.Tests
     {
         public static readonly string Folder = Path.Combine(Path.GetTempPath(), "mimetor-tests-" + Guid.NewGuid().ToString("N"));
 
-        public static string Image(string name, double blue = 200, double green = 200, double red = 200)
+        public static string Image(string name, int blue = 200, int green = 200, int red = 200)
         {
-            string path = PathOf(name);
-            using (Mat mat = new Mat(48, 64, MatType.CV_8UC3, new Scalar(blue, green, red)))
-                Cv2.ImWrite(path, mat);
+            string path = PathOf(name), extension = Path.GetExtension(name).ToLower();
+            // System.Drawing writes the file: OpenCV's JPEG encoder crashes beside libgdiplus.
+            using (Bitmap bitmap = new Bitmap(64, 48, PixelFormat.Format24bppRgb))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                    graphics.Clear(Color.FromArgb(red, green, blue));
+                bitmap.Save(path, extension == ".bmp" ? ImageFormat.Bmp : extension == ".png" ? ImageFormat.Png : ImageFormat.Jpeg);
+            }
             return path;
         }
 

@@ -13,7 +13,7 @@ source stubs/serial_line.sh || exit 1
 
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 LD_PRELOAD=$PTYIOCTL_LIB timeout 900 xvfb-run -a -s "-screen 0 1280x800x24" \
-    mono "$runner" tests/bin/Debug/net48/Tests.dll -noappdomain -parallel none 2>&1 | tee "$XDG_DATA_HOME/tests.log"
+    mono "$runner" tests/bin/Debug/net48/Tests.dll -noappdomain -parallel none ${XUNIT_ARGS:-} 2>&1 | tee "$XDG_DATA_HOME/tests.log"
 status=${PIPESTATUS[0]}
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$XDG_DATA_HOME/tests.log" | tail -1 |
     { read -r total errors failed skipped && echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; }

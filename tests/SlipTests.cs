@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MimeTor.Tests
+{
+    /// <summary>Image hold, extensions, moving and copying selected rows, and the log.</summary>
+    public class SlipTests
+    {
+        [OpenCvFact]
+        public void ImageHoldTimeLastsAsSet()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.SetList("listView1", Media.Image("hold.bmp"));
+                host.Mode("rbtSquence");
+                host.Get<DateTimePicker>("dateTimePickerBmpHoldTime").Value = new DateTime(2010, 1, 1, 0, 0, 10);
+
+                host.Raise("lboxPlay_Click");
+
+                int ticks = host.Get<int>("_intBmpJpgHoldTimeCnt");
+                Assert.Equal(10000, ticks * host.Get<Timer>("timerMoviePlay").Interval);
+            }
+        }
+
+        [OpenCvFact]
+        public void UpperCaseAndPngFilesPlayAsImages()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.SetList("listView1", Media.Image("A.JPG"), Media.Image("b.png"));
+                host.Mode("rbtOneReapeat");
+                ListView list = host.Get<ListView>("listView1");
+                PictureBox preview = host.Get<PictureBox>("pboxScreen");
+                foreach (ListViewItem row in list.Items)
+                {
+                    list.SelectedIndices.Clear();
+                    row.Selected = true;
+                    preview.Image = null;
+                    host.Raise("lboxPlay_Click");
+                    Assert.True(host.Get<bool>("isImage"), row.SubItems[1].Text);
+                    host.Pump(() => preview.Image != null);
+                }
+            }
+        }
+
+        [Fact]
+        public void UpperCaseVideoCanBeDropped()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.Mode("rbtSquence");
+                DataObject data = new DataObject(DataFormats.FileDrop, new[] { "/media/CLIP.MP4" });
+                host.Call("listView1_DragDrop", host.Form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Assert.Equal("/media/CLIP.MP4", host.Get<ListView>("listView1").Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void MovingOrCopyingTwoSelectedRowsKeepsEveryFile()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.SetList("listView1", "a.avi", "b.avi", "c.avi");
+                host.Mode("rbtSquence");
+                ListView list = host.Get<ListView>("listView1");
+                Func<string> files = () => string.Join(",", list.Items.Cast<ListViewItem>().Select(row => row.SubItems[1].Text));
+
+                list.Items[1].Selected = list.Items[2].Selected = true;
+                host.Raise("btnUp_Click");
+                Assert.Equal("b.avi,a.avi,c.avi", files());
+
+                list.SelectedIndices.Clear();
+                list.Items[0].Selected = list.Items[1].Selected = true;
+                host.Raise("btnDown_Click");
+                Assert.Equal("a.avi,b.avi,c.avi", files());
+
+                list.SelectedIndices.Clear();
+                list.Items[0].Selected = list.Items[1].Selected = true;
+                host.Raise("btnCopy_Click");
+                Assert.Equal("a.avi,b.avi,c.avi,a.avi,b.avi", files());
+            }
+        }
+
+        [Fact]
+        public void FirstLogHoldsItsEntryWithA24HourTime()
+        {
+            using (FormHost host = new FormHost())
+            {
+                string folder = Path.Combine(Media.Folder, "log");
+                Directory.CreateDirectory(folder);
+                host.Set("configPath", folder);
+
+                host.Call("logProc", "프로그램이 ", "시작 되었습니다.");
+
+                string[] lines = File.ReadAllLines(Path.Combine(folder, "log.txt"));
+                Assert.Equal(2, lines.Length);
+                DateTime logged = DateTime.ParseExact(lines[1].Substring(0, 23), "yyyy-MM-dd HH:mm:ss.fff", null);
+                Assert.InRange(DateTime.Now - logged, TimeSpan.Zero, TimeSpan.FromMinutes(1));
+                Assert.EndsWith("에 프로그램이 시작 되었습니다.", lines[1]);
+            }
+        }
+    }
+}
