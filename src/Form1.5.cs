@@ -85,9 +85,9 @@ namespace MimeTor
             { 37.7519, 128.8761, 9 }, { 36.3504, 127.3845, 9 }, { 36.6424, 127.4890, 9 }, { 35.8242, 127.1480, 9 },
             { 35.1595, 126.8526, 9 }, { 35.8714, 128.6014, 9 }, { 35.1796, 129.0756, 9 }, { 33.4996, 126.5312, 9 }
         };
-        private double cityLatitude = 37.5665;
-        private double cityLongitude = 126.9780;
-        private double cityUtcOffset = 9;
+        private double cityLatitude;
+        private double cityLongitude;
+        private double cityUtcOffset;
         private System.Drawing.SolidBrush scrollBrush;
 
         private void cboxLoction_SelectedIndexChanged(object sender, EventArgs e)

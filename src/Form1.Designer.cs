@@ -518,8 +518,7 @@ namespace MimeTor
             // cBoxCity
             // 
             this.cBoxCity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cBoxCity.Items.AddRange(new object[] {
-            "서울", "인천", "수원", "춘천", "강릉", "대전", "청주", "전주", "광주", "대구", "부산", "제주"});
+            this.cBoxCity.Items.AddRange(cityNames);
             this.cBoxCity.Location = new System.Drawing.Point(656, 16);
             this.cBoxCity.Name = "cBoxCity";
             this.cBoxCity.Size = new System.Drawing.Size(80, 20);
