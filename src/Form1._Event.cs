@@ -714,8 +714,7 @@ namespace MimeTor
                 seasonList[i * 2 + 1] = seasonStart[i + 1];
             }
             cboxNorDayTime.SelectedIndex = 1;
-            schedule_reSeason();
-            if (init_save_en) FileSave(configPath + "\\config.sys");
+            startEndRelabel();
         }
 
         //선택한 행부터 다음 행은 앞 행의 끝에서 시작하고 선택한 행의 길이만큼 지속
