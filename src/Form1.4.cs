@@ -801,8 +801,12 @@ namespace MimeTor
         /*======================================================================================================================================*/
         private void lboxPlay_Click(object sender, EventArgs e)
         {
-            _intBmpJpgHoldTimeCnt = 0;
-            _intBmpJpgHoldTimeCurrenrCnt = 0;
+            // A resume keeps the hold counters and the current row; a fresh start clears them.
+            if (!moviePauseFlag)
+            {
+                _intBmpJpgHoldTimeCnt = 0;
+                _intBmpJpgHoldTimeCurrenrCnt = 0;
+            }
 
             isPlaypress = true;
 
@@ -813,7 +817,7 @@ namespace MimeTor
                 ListView.SelectedIndexCollection rtnsitems = listView1.SelectedIndices;
                 try
                 {
-                    if (rbtSquence.Checked || rbtOneReapeat.Checked)
+                    if (!moviePauseFlag && (rbtSquence.Checked || rbtOneReapeat.Checked))
                     {
                         // Playback starts from the selected row; with no selection the index
                         // throws and 0 is used.

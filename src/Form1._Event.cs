@@ -481,6 +481,9 @@ namespace MimeTor
             float rate = float.Parse(cbox_speed.SelectedItem.ToString());
             speed = 1 / rate;
             axWindowsMediaPlayer1.settings.rate = rate;
+            // As on a resume, the frame counter runs on from where it is at the new pace.
+            shouldRecalculate = true;
+            movie_StartTime = DateTime.Now;
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MimeTor.Tests
 {
-    /// <summary>Image hold, extensions, moving and copying selected rows, and the log.</summary>
+    /// <summary>Image hold, pause and speed in mid-play, extensions, moving and copying selected rows, and the log.</summary>
     public class SlipTests
     {
         [OpenCvFact]
@@ -22,6 +22,57 @@ namespace MimeTor.Tests
 
                 int ticks = host.Get<int>("_intBmpJpgHoldTimeCnt");
                 Assert.Equal(10000, ticks * host.Get<Timer>("timerMoviePlay").Interval);
+            }
+        }
+
+        // Form1_Load, left out by FormHost, hooks the play timer: the tests call its tick.
+        static void Tick(FormHost host, int times)
+        {
+            for (int i = 0; i < times; i++)
+                host.Call("TimerMoviePlay_Tick", host.Form, EventArgs.Empty);
+        }
+
+        [OpenCvFact]
+        public void ResumeGoesOnWithTheCurrentItem()
+        {
+            using (FormHost host = new FormHost())
+            {
+                string video = Media.Video("paused.avi"), image = Media.Image("paused.bmp");
+                host.SetList("listView1", video, image);
+                host.Mode("rbtSquence");
+                host.Get<DateTimePicker>("dateTimePickerBmpHoldTime").Value = new DateTime(2010, 1, 1, 0, 0, 2);
+                host.Raise("lboxPlay_Click");
+
+                Tick(host, 5);
+                host.Raise("lboxPause_Click");
+                host.Raise("lboxPlay_Click");
+                Tick(host, 20);
+                Assert.Equal(image, host.Get<string>("strMovieCurrentPlay"));
+
+                host.Raise("lboxPause_Click");
+                int held = host.Get<int>("_intBmpJpgHoldTimeCurrenrCnt");
+                host.Raise("lboxPlay_Click");
+                Assert.InRange(held, 1, 39);
+                Assert.Equal(held, host.Get<int>("_intBmpJpgHoldTimeCurrenrCnt"));
+                Assert.Equal(40, host.Get<int>("_intBmpJpgHoldTimeCnt"));
+            }
+        }
+
+        [OpenCvFact]
+        public void SpeedChangeInMidPlayKeepsTheFrame()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.SetList("listView1", Media.Video("speed.avi", 100));
+                host.Mode("rbtSquence");
+                host.Raise("lboxPlay_Click");
+                System.Threading.Thread.Sleep(1500);
+                Tick(host, 1);
+
+                int before = host.Get<int>("frameCount");
+                host.Get<ComboBox>("cbox_speed").SelectedItem = "2";
+                Tick(host, 1);
+                Assert.InRange(host.Get<int>("frameCount"), before, before + 2);
             }
         }
 
