@@ -220,7 +220,7 @@ namespace MimeTor
 
                 if (airConfigHoldCnt == 0)
                 {
-                    airConfigHoldCnt = dateTimePickerBmpHoldTime.Value.Minute + dateTimePickerBmpHoldTime.Value.Second;
+                    airConfigHoldCnt = dateTimePickerBmpHoldTime.Value.Minute * 60 + dateTimePickerBmpHoldTime.Value.Second;
                     //Air Config 화면 판정
                     configProcess();
                     picConfig.Visible = true;

@@ -771,6 +771,10 @@ namespace MimeTor
         /// </summary>
         private void screenCommon(Screen[] screens)
         {
+            if (_intMonitorNumberCnt > screens.Length - 1)
+            {
+                _intMonitorNumberCnt = 0;
+            }
             dispForm.Left = screens[_intMonitorNumberCnt].Bounds.Width;
             dispForm.Top = screens[_intMonitorNumberCnt].Bounds.Height;
             dispForm.StartPosition = FormStartPosition.Manual;
@@ -815,9 +819,13 @@ namespace MimeTor
             }
             screenDispDefance = false;
 
+            dlg.eventDelBootScreen -= new MimeTor.screen_init.delBootScreen(Dlg_eventDelBootScreen);
             dlg.eventDelBootScreen += new MimeTor.screen_init.delBootScreen(Dlg_eventDelBootScreen);
+            dlg.eventDelScreen -= new MimeTor.screen_init.delScreen(Dlg_eventDelScreen);
             dlg.eventDelScreen += new MimeTor.screen_init.delScreen(Dlg_eventDelScreen);
+            dlg.eventDelScreenLocSize -= new MimeTor.screen_init.delScreenLocSize(Dlg_eventDelScreenLocSize);
             dlg.eventDelScreenLocSize += new MimeTor.screen_init.delScreenLocSize(Dlg_eventDelScreenLocSize);
+            dlg.eventDelScreenMode -= new MimeTor.screen_init.delScreenMode(Dlg_eventDelScreenMode);
             dlg.eventDelScreenMode += new MimeTor.screen_init.delScreenMode(Dlg_eventDelScreenMode);
             dlg.ScreenModeSelect(_strScreenMode);
 
@@ -872,6 +880,7 @@ namespace MimeTor
             }
             screenOn();
 
+            dispForm.eventDelScreenStopLog -= new display.delScreenStopLog(DispForm_eventDelScreenStopLog);
             dispForm.eventDelScreenStopLog += new display.delScreenStopLog(DispForm_eventDelScreenStopLog);
 
 
@@ -916,6 +925,7 @@ namespace MimeTor
             {
                 key.DeleteValue(keyName, false);
             }
+            key.Close();
             if (init_save_en)
                 FileSave(configPath + "\\config.sys");
 
@@ -989,7 +999,7 @@ namespace MimeTor
                 TimeSpan endSpan;
                 if ((listView1.Items.Count - 1) == i)
                 {
-                    endSpan = TimeSpan.FromSeconds((scheduleRefSec - 1));
+                    endSpan = TimeSpan.FromSeconds((scheduleRefSec - 1 + 86400));
                 }
                 else
                 {

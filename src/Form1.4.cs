@@ -264,11 +264,11 @@ namespace MimeTor
                     }
 
                     // Grab advances without decoding, so skipping late frames is cheaper than
-                    // reading them. The loop runs framesToSkip + 1 times and stops one frame short
-                    // of the end, so the final Read still has a frame.
+                    // reading them. The loop runs framesToSkip times and stops one frame short of
+                    // the end, so the final Read still has a frame.
                     if (!isImage && frameCount < capture.FrameCount - 1)
                     {
-                        for (int i = 0; i <= framesToSkip; i++)
+                        for (int i = 0; i < framesToSkip; i++)
                         {
                             if (frameCount >= capture.FrameCount - 1)
                                 break;
@@ -290,7 +290,7 @@ namespace MimeTor
             {
                 try
                 {
-                    src.SetTo(Scalar.All(0));
+                    lock (srcLock) src.SetTo(Scalar.All(0));
                 }
                 catch { }
             }
@@ -596,10 +596,10 @@ namespace MimeTor
                     }
                 }
 
-                if (((File.Exists(strMovieCurrentPlay) == false) && (rbtSquence.Checked || rbtOneReapeat.Checked)) || ((File.Exists(strMovieCurrentPlay) == false) && (init_file_chk == true)))
+                if (strMovieCurrentPlay != "대기환경표출" && (((File.Exists(strMovieCurrentPlay) == false) && (rbtSquence.Checked || rbtOneReapeat.Checked)) || ((File.Exists(strMovieCurrentPlay) == false) && (init_file_chk == true))))
                 {
                     // A missing file stops playback with a message unless season mode is active
-                    // and its flag is on.
+                    // and its flag is on. The air-quality label is not a file.
                     if ((rbtSeason.Checked == false) || (seaon_on_off_flag == false))
                     {
                         lboxStop_Click(this, null);
@@ -633,6 +633,9 @@ namespace MimeTor
                 }
 
                 pboxScreen.Visible = false;
+                // No file is opened for the label; an empty capture stands in when nothing was
+                // played before it.
+                if (capture == null) capture = new VideoCapture();
                 ext = ".bmp";
             }
             else
@@ -874,6 +877,7 @@ namespace MimeTor
             // Sound is muted even if nothing has been loaded yet.
             axWindowsMediaPlayer1.settings.volume = 0;
             if (movieFileSetFlag == false) return;
+            timerMoviePlay.Enabled = false;
 
             if (strMovieCurrentPlay == "대기환경표출")
             {
@@ -915,6 +919,7 @@ namespace MimeTor
 
                     try
                     {
+                        pboxScreen.Image?.Dispose();
                         pboxScreen.Image = BitmapConverter.ToBitmap(adj);
                     }
                     catch { }

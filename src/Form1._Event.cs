@@ -116,6 +116,13 @@ namespace MimeTor
                         // 2 of 5 removes it, then inserts it at index 3.
                         listView1.Items.RemoveAt(ii[0]);
                         listView1.Items.Insert(j, lvi);
+                        // In season mode the row's start/end pair in seasonList moves with it,
+                        // before the selection below shows the row's pair in the pickers.
+                        if (rbtSeason.Checked)
+                        {
+                            seasonList.InsertRange(j * 2 + 2, seasonList.GetRange(j * 2 - 2, 2));
+                            seasonList.RemoveRange(j * 2 - 2, 2);
+                        }
                         //줄을 바뀌었으니, 포커들 다시 바꿈
                         listView1.Focus();
                         listView1.Items[j].Selected = true;
@@ -148,6 +155,8 @@ namespace MimeTor
                         int j = ii[0] + 1;
                         listView2.Items.RemoveAt(ii[0]);
                         listView2.Items.Insert(j, lvi);
+                        eventList.InsertRange(j * 2 + 2, eventList.GetRange(j * 2 - 2, 2));
+                        eventList.RemoveRange(j * 2 - 2, 2);
                         //줄을 바뀌었으니, 포커들 다시 바꿈
                         listView2.Focus();
                         listView2.Items[j].Selected = true;
@@ -184,6 +193,11 @@ namespace MimeTor
                         // directly above the row that used to be its predecessor.
                         listView1.Items.RemoveAt(ii[0]);
                         listView1.Items.Insert(j, lvi);
+                        if (rbtSeason.Checked)
+                        {
+                            seasonList.InsertRange(j * 2, seasonList.GetRange(j * 2 + 2, 2));
+                            seasonList.RemoveRange(j * 2 + 4, 2);
+                        }
                         //줄을 바뀌었으니, 포커들 다시 바꿈
                         listView1.Focus();
                         listView1.Items[j].Selected = true;
@@ -215,6 +229,8 @@ namespace MimeTor
                         int j = ii[0] - 1;
                         listView2.Items.RemoveAt(ii[0]);
                         listView2.Items.Insert(j, lvi);
+                        eventList.InsertRange(j * 2, eventList.GetRange(j * 2 + 2, 2));
+                        eventList.RemoveRange(j * 2 + 4, 2);
                         //줄을 바뀌었으니, 포커들 다시 바꿈
                         listView2.Focus();
                         listView2.Items[j].Selected = true;
@@ -290,6 +306,7 @@ namespace MimeTor
         private void listView1_DragDrop(object sender, DragEventArgs e)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+            if (files == null) return;
             // Only the first dropped file's extension is tested, in lower case, so ".MP4" matches
             // ".mp4".
             string extension = Path.GetExtension(files[0]).ToLower();
@@ -336,6 +353,7 @@ namespace MimeTor
         private void listView2_DragDrop(object sender, DragEventArgs e)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+            if (files == null) return;
             string extension = Path.GetExtension(files[0]).ToLower();
             if (extension == ".avi" || extension == ".mpg" || extension == ".wmv" || extension == ".flv" ||
                     extension == ".mov" || extension == ".mp4" || extension == ".mkv" || extension == ".webm" ||
@@ -568,7 +586,7 @@ namespace MimeTor
         private void textToEvent()
         {
             // Same parsing as textToSeason, but it reads listView2 into eventList. The format
-            // still follows cboxNorDayTime.
+            // follows cboxApplyedEvent, as schedule_reEvent writes it.
             eventList.Clear();
 
             for (int i = 0; i < listView2.Items.Count; i++)
@@ -584,7 +602,7 @@ namespace MimeTor
                 num[0] = DateTime.Now.Year;
                 num[1] = DateTime.Now.Month;
                 num[2] = DateTime.Now.Day;
-                if (cboxNorDayTime.SelectedIndex == 0)
+                if (cboxApplyedEvent.SelectedIndex == 0)
                 {
                     for (int j = 0; j < 3; j++)
                         num[j + 3] = Convert.ToInt32(numStrStart[j]);
@@ -597,7 +615,7 @@ namespace MimeTor
 
                 eventList.Add(new DateTime(num[0], num[1], num[2], num[3], num[4], num[5]));
 
-                if (cboxNorDayTime.SelectedIndex == 0)
+                if (cboxApplyedEvent.SelectedIndex == 0)
                 {
                     for (int j = 0; j < 3; j++)
                         num[j + 3] = Convert.ToInt32(numStrEnd[j]);
@@ -995,6 +1013,7 @@ namespace MimeTor
                 {
                     // The held image is re-read from its file, because src was cleared to black
                     // when the screen went off.
+                    capture?.Dispose();
                     capture = new VideoCapture(strMovieCurrentPlay);
                     capture.Read(src);
                     using (Mat cImage = AdjustBrightness(src, blueFactor, greenFactor, redFactor))

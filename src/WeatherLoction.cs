@@ -91,13 +91,13 @@ namespace MimeTor
                     string[] strTodayWeather = strData.Split('/')[1].Split(',');
                     string strResult = "";
                     // Raised on the worker thread, so handlers that touch controls must marshal to
-                    // the UI thread; with no subscriber this throws.
-                    eventDelWeather(this, strResult = strTodayWeather[1]+" 최저 : " + strTodayWeather[2] + " ℃ 최고 : " + strTodayWeather[3]+" ℃");
+                    // the UI thread; with no subscriber nothing is raised.
+                    eventDelWeather?.Invoke(this, strResult = strTodayWeather[1]+" 최저 : " + strTodayWeather[2] + " ℃ 최고 : " + strTodayWeather[3]+" ℃");
                  }
             }
             catch (Exception)
             {
-                eventDelWeather(this, "기상데이타를 읽지 못했습니다.");
+                eventDelWeather?.Invoke(this, "기상데이타를 읽지 못했습니다.");
             }
             
             _thread.Abort();

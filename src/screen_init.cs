@@ -204,10 +204,10 @@ namespace MimeTor
         }
         public void StartBootSet(bool check)
         {
-            if(check)
+            if(check && !cboxBoot.Checked)
             {
-                // Only a programmatic check is kept from echoing back as a boot event; unchecking
-                // is still forwarded.
+                // Only a programmatic check that changes the box is kept from echoing back as a
+                // boot event; unchecking is still forwarded.
                 _settingStartInterruptProhibitFlag = true;
             }            
             cboxBoot.Checked = check;

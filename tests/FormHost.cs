@@ -75,6 +75,24 @@ namespace MimeTor.Tests
             Raise(radio + "_MouseClick");
         }
 
+        /// <summary>Message boxes closed since CloseBoxes, so a test goes on past a modal box.</summary>
+        public int Boxes;
+
+        public void CloseBoxes()
+        {
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Boxes++;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            Form.Disposed += (sender, e) => closer.Dispose();
+        }
+
         public void Pump(Func<bool> until, int milliseconds = 10000)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); !until() && DateTime.Now < end; Thread.Sleep(20))

@@ -47,6 +47,25 @@ namespace MimeTor.Tests
             }
         }
 
+        [Fact]
+        public void AirQualityDisplayIsHeldForTheHoldTimeInSeconds()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.Mode("rbtTime");
+                // Index 1 shows the air-quality display at each whole minute.
+                host.Get<ComboBox>("cBoxAirConfig").SelectedIndex = 1;
+                host.Get<DateTimePicker>("dateTimePickerBmpHoldTime").Value = new DateTime(2010, 1, 1, 0, 2, 5);
+                host.Call("Dlg_eventDelScreen", host.Form, true);
+                host.Call("TimerTimeMovie_Tick", host.Form, EventArgs.Empty);
+                host.Get<Timer>("timerMoviePlay").Enabled = true;
+
+                host.Pump(() => DateTime.Now.Second == 0, 61000);
+                host.Call("schedule_select_play");
+                Assert.Equal(125, host.Get<int>("airConfigHoldCnt"));
+            }
+        }
+
         [OpenCvFact]
         public void FourSeasonsPlayTheRowOfThisSeason()
         {

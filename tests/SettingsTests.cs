@@ -67,6 +67,64 @@ namespace MimeTor.Tests
         }
 
         [Fact]
+        public void MovedSeasonOrEventRowKeepsItsStartAndEnd()
+        {
+            using (FormHost host = new FormHost())
+            {
+                DateTime one = DateTime.Today.AddHours(1), two = one.AddHours(1), three = two.AddHours(1), four = three.AddHours(1);
+                host.SetList("listView1", "a.png", "b.png");
+                host.Mode("rbtSeason");
+                host.Set("seasonList", new List<DateTime> { one, two, three, four });
+                ListView list = host.Get<ListView>("listView1");
+                list.Items[0].Selected = true;
+                host.Raise("btnDown_Click");
+                Assert.Equal(new[] { three, four, one, two }, host.Get<List<DateTime>>("seasonList"));
+                Assert.Equal("01:00:00 ~ 02:00:00", list.Items[1].Text);
+                Assert.Equal("a.png", list.Items[1].SubItems[1].Text);
+
+                host.SetList("listView2", "e1.png", "e2.png");
+                host.Set("eventList", new List<DateTime> { one, two, three, four });
+                host.Call("listView2_ColumnClick", host.Form, null);
+                ListView events = host.Get<ListView>("listView2");
+                events.Items[1].Selected = true;
+                host.Raise("btnUp_Click");
+                Assert.Equal(new[] { three, four, one, two }, host.Get<List<DateTime>>("eventList"));
+                Assert.Equal("03:00:00 ~ 04:00:00", events.Items[0].Text);
+                Assert.Equal("e2.png", events.Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void DatedEventRowsAreReadInTheEventFormat()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.Get<ComboBox>("cboxApplyedEvent").SelectedIndex = 1;
+                host.SetList("listView2", "e.png");
+                host.Get<ListView>("listView2").Items[0].Text = "03-05 14:07:09 ~ 03-05 15:00:00";
+
+                host.Call("textToEvent");
+
+                int year = DateTime.Now.Year;
+                Assert.Equal(new[] { new DateTime(year, 3, 5, 14, 7, 9), new DateTime(year, 3, 5, 15, 0, 0) }, host.Get<List<DateTime>>("eventList"));
+            }
+        }
+
+        [Fact]
+        public void OutputGoesToTheFirstMonitorWhenTheSavedOneIsGone()
+        {
+            using (FormHost host = new FormHost())
+            {
+                host.Set("_intMonitorNumberCnt", Screen.AllScreens.Length);
+                host.Call("Dlg_eventDelScreen", host.Form, true);
+
+                int[] offset = host.Get<int[]>("screenSize");
+                System.Drawing.Point first = Screen.AllScreens[0].Bounds.Location;
+                Assert.Equal(new System.Drawing.Point(first.X + offset[0], first.Y + offset[1]), host.Get<Form>("dispForm").Location);
+            }
+        }
+
+        [Fact]
         public void StartEndButtonsChainResetAndStampRows()
         {
             using (FormHost host = new FormHost())

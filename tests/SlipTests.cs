@@ -77,6 +77,34 @@ namespace MimeTor.Tests
         }
 
         [OpenCvFact]
+        public void AirQualityEntryIsHeldInTheListAndStopHaltsThePlayTimer()
+        {
+            using (FormHost host = new FormHost())
+            {
+                string video = Media.Video("before.avi", 3), air = "대기환경표출";
+                host.SetList("listView1", air, video);
+                host.Mode("rbtSquence");
+                host.Get<DateTimePicker>("dateTimePickerBmpHoldTime").Value = new DateTime(2010, 1, 1, 0, 0, 1);
+                host.Call("Dlg_eventDelScreen", host.Form, true);
+                host.Call("TimerTimeMovie_Tick", host.Form, EventArgs.Empty);
+                host.CloseBoxes();
+                Timer play = host.Get<Timer>("timerMoviePlay");
+
+                host.Raise("lboxPlay_Click");
+                Assert.Equal(air, host.Get<string>("strMovieCurrentPlay"));
+                Assert.True(play.Enabled && host.Get<PictureBox>("picConfig").Visible);
+                Tick(host, 21);
+                Assert.Equal(video, host.Get<string>("strMovieCurrentPlay"));
+
+                Tick(host, 3);
+                Assert.Equal(air, host.Get<string>("strMovieCurrentPlay"));
+                host.Raise("lboxStop_Click");
+                Assert.False(play.Enabled);
+                Assert.Equal(0, host.Boxes);
+            }
+        }
+
+        [OpenCvFact]
         public void UpperCaseAndPngFilesPlayAsImages()
         {
             using (FormHost host = new FormHost())

@@ -54,5 +54,24 @@ namespace MimeTor.Tests
                 Assert.Equal(output.Width, host.Get<int>("_intScrollXpos"));
             }
         }
+
+        [Fact]
+        public void ForecastWithNoListenerEndsWithoutAnError()
+        {
+            Type type = typeof(Form1).Assembly.GetType("MimeTor.WeatherLoction");
+            object weather = Activator.CreateInstance(type, "서울");
+            Action run = (Action)Delegate.CreateDelegate(typeof(Action), weather, "WeatherSetPlay");
+            Exception error = null;
+            // The worker ends itself with Thread.Abort, as fThreadStart's thread does.
+            System.Threading.Thread worker = new System.Threading.Thread(() =>
+            {
+                try { run(); }
+                catch (NullReferenceException e) { error = e; }
+            });
+            type.GetField("_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weather, worker);
+            worker.Start();
+            worker.Join();
+            Assert.Null(error);
+        }
     }
 }
