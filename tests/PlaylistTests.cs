@@ -7,7 +7,7 @@ using Xunit;
 namespace MimeTor.Tests
 {
     /// <summary>Image hold, pause and speed in mid-play, extensions, moving and copying selected rows, and the log.</summary>
-    public class SlipTests
+    public class PlaylistTests
     {
         [OpenCvFact]
         public void ImageHoldTimeLastsAsSet()
