@@ -796,7 +796,7 @@ namespace MimeTor
         /// <summary>
         /// 유지시간 표시창의 스핀버튼 범위: 00분 00초 ~ 59분 59초 (FileLoadAlldata 의 2010-01-01 기준)
         /// </summary>
-        private void timerNumericUpDownSpeedInterval()
+        private void bmpHoldTimeSpinRange()
         {
             dateTimePickerBmpHoldTime.MinDate = new DateTime(2010, 1, 1, 0, 0, 0);
             dateTimePickerBmpHoldTime.MaxDate = new DateTime(2010, 1, 1, 0, 59, 59);

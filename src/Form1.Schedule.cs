@@ -54,7 +54,7 @@ namespace MimeTor
         {
             prev_movieCurrentNum = 1000;
 
-            if (ScheduleMode == 1 || ScheduleMode == 0)//Squence 처리이면..
+            if (ScheduleMode == enumDispSchedule.srbtSquence || ScheduleMode == enumDispSchedule.srbtOneRepeat)//Squence 처리이면..
             {
                 schduleBasicInit(); //상단에 Date TimePicker 등 비가시  초기화 등의 작업 수행
                 listView1.Columns.Add("평상시(번호)", 100); //col 서식 새로 만들기
@@ -73,7 +73,7 @@ namespace MimeTor
                     btnConfig.Visible = false;
                 }
             }
-            else if (ScheduleMode == 2)//Time 처리이면..
+            else if (ScheduleMode == enumDispSchedule.srbtTime)//Time 처리이면..
             {
                 schduleTimeInit(); //상단에 Date TimePicker 등 가시  초기화 등의 작업 수행
                 listView1.Columns.Add("평상시(시간)", 150); //col 서식 새로 만들기
@@ -92,7 +92,7 @@ namespace MimeTor
                     btnConfig.Visible = false;
                 }
             }
-            else if (ScheduleMode == 3)//DayOfWeek 처리이면..
+            else if (ScheduleMode == enumDispSchedule.srbtDayOfWeek)//DayOfWeek 처리이면..
             {
                 schduleBasicInit(); //상단에 Date TimePicker 등 비가시  초기화 등의 작업 수행
                 listView1.Columns.Add("평상시(요일)", 100); //col 서식 새로 만들기
@@ -111,7 +111,7 @@ namespace MimeTor
                     btnConfig.Visible = false;
                 }
             }
-            else if (ScheduleMode == 4)//Month 처리이면..
+            else if (ScheduleMode == enumDispSchedule.srbtMonth)//Month 처리이면..
             {
                 schduleBasicInit(); //상단에 Date TimePicker 등 비가시  초기화 등의 작업 수행
                 listView1.Columns.Add("평상시(달)", 100); //col 서식 새로 만들기
@@ -131,7 +131,7 @@ namespace MimeTor
                 }
             }
             //계절근무자
-            else if (ScheduleMode == 5)//Season 처리이면..
+            else if (ScheduleMode == enumDispSchedule.srbtSeason)//Season 처리이면..
             {
                 schduleSeasonInit(); //상단에 Date TimePicker 등 비가시  초기화 등의 작업 수행
                 listView1.Columns.Add("평상시(일시)", 200); //col 서식 새로 만들기
@@ -183,9 +183,9 @@ namespace MimeTor
         private void schedule_select_play()
         {
             //201905: 평상시(시간) 판정에서 초값 비교를 카운트 수행 횟수 비교로 전환 => 초 값 비교는 부동소수점 연산 markcycle off에서 시간이 20~60초가 오버될 가능성이 존재함.
-            int[] d = new int[] { 0, 1, 2, 5, 10, 15, 20, 30, 60, 120, 180, 240, 360, 480, 720 };
+            int[] airIntervalMinutes = new int[] { 0, 1, 2, 5, 10, 15, 20, 30, 60, 120, 180, 240, 360, 480, 720 };
             int totalSec = System.DateTime.Now.Hour * 3600 + System.DateTime.Now.Minute * 60 + System.DateTime.Now.Second;
-            int airControlIntervalSec = d[cBoxAirConfig.SelectedIndex] * 60;
+            int airControlIntervalSec = airIntervalMinutes[cBoxAirConfig.SelectedIndex] * 60;
 
            
             if (timerMoviePlay.Enabled == false || form_isActive == false || movieRunStopTotal == false)//movie stopped state

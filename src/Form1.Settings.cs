@@ -33,7 +33,7 @@ namespace MimeTor
             bool fontStrikeoutChk =false;
             bool fontUnderlineChk =false;
             int fSetIndex = 0;
-            string sSplitCheck = "   ";
+            string savedComPortName = "   ";
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
             while ((s = sReader.ReadLine()) != null)
             {
@@ -419,9 +419,7 @@ namespace MimeTor
                     }
                     else if (dat_no == 44)
                     {
-                        // Despite its name, sSplitCheck holds the saved COM port name that is
-                        // matched further down.
-                        sSplitCheck = s;
+                        savedComPortName = s;
                     }
                     else if (dat_no == 45)
                     {
@@ -595,7 +593,7 @@ namespace MimeTor
                 cboxComPort.DataSource = System.IO.Ports.SerialPort.GetPortNames();
                 for (int i = 0; i < cboxComPort.Items.Count; i++)
                 {
-                    if (sSplitCheck == cboxComPort.Items[i].ToString())
+                    if (savedComPortName == cboxComPort.Items[i].ToString())
                     {
                         cboxComPort.SelectedItem = i;
                         cboxComPort.SelectedIndex = i;

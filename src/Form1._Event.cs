@@ -387,45 +387,43 @@ namespace MimeTor
         */
         private void rbtOneReapeat_MouseClick(object sender, MouseEventArgs e)
         {
-            // ScheduleMode values: 0 one repeat, 1 sequence, 2 time interval, 3 day of week, 4
-            // month, 5 season, 6 communication. Each handler sets the mode first, so scheduleProc
-            // sees the new value.
-            ScheduleMode = 0;
+            // Each handler sets the mode first, so scheduleProc sees the new value.
+            ScheduleMode = enumDispSchedule.srbtOneRepeat;
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
         private void rbtSquence_MouseClick(object sender, MouseEventArgs e)
         {
-            ScheduleMode = 1;
+            ScheduleMode = enumDispSchedule.srbtSquence;
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
         private void rbtTime_MouseClick(object sender, MouseEventArgs e)
         {
-            ScheduleMode = 2;
+            ScheduleMode = enumDispSchedule.srbtTime;
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
         private void rbtDayOfWeek_MouseClick(object sender, MouseEventArgs e)
         {
-            ScheduleMode = 3;
+            ScheduleMode = enumDispSchedule.srbtDayOfWeek;
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
         private void rbtMonth_MouseClick(object sender, MouseEventArgs e)
         {
-            ScheduleMode = 4;
+            ScheduleMode = enumDispSchedule.srbtMonth;
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");
         }
 
         private void rbtSeason_MouseClick(object sender, MouseEventArgs e)
         {
-            ScheduleMode = 5;
+            ScheduleMode = enumDispSchedule.srbtSeason;
             scheduleProc();
             // seasonList is rebuilt from the row text after the mode switch, so the stored pairs
             // match what the list shows.
@@ -438,7 +436,7 @@ namespace MimeTor
             // Switching to communication mode resets the current item to 0 and stops playback
             // before the schedule is reprocessed.
             movieCurrentNum = 0;
-            ScheduleMode = 6;
+            ScheduleMode = enumDispSchedule.srbtRs232;
             lboxStop_Click(this, null);
             scheduleProc();
             if (init_save_en) FileSave(configPath + "\\config.sys");

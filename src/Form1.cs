@@ -150,7 +150,7 @@ namespace MimeTor
         private bool air_disp = false;
         private int ScreenModeVar;
 
-        private int ScheduleMode = 1;
+        private enumDispSchedule ScheduleMode = enumDispSchedule.srbtSquence;
         private string comm_disp = "$COMM_OFF";
 
         // -- 이벤트 영상 저장 ---
@@ -731,7 +731,7 @@ namespace MimeTor
 
             // 유지시간 표시창의 스핀버튼 시간 설정
 
-            timerNumericUpDownSpeedInterval();
+            bmpHoldTimeSpinRange();
 
             // The time zone is looked up from the selected city before sunrise and sunset are
             // computed, which depend on it.

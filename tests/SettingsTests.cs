@@ -41,7 +41,7 @@ namespace MimeTor.Tests
         {
             using (FormHost host = new FormHost())
             {
-                host.Call("timerNumericUpDownSpeedInterval");
+                host.Call("bmpHoldTimeSpinRange");
                 DateTimePicker hold = host.Get<DateTimePicker>("dateTimePickerBmpHoldTime");
                 hold.Value = new DateTime(2010, 1, 1, 0, 59, 59);
                 Assert.Equal(3599000, (int)host.Call("bmpHoldTimeCalculation"));
