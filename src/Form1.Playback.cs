@@ -413,7 +413,6 @@ namespace MimeTor
             // Tick interval in ms per frame at the chosen speed. Example: 30 fps at speed 1 gives
             // 33.3 ms; speed 2 gives 66.7 ms.
             double interval = (1.0 / capture.Fps) * speed * 1000.0;
-            int frameCountTmp = Convert.ToInt32(interval * frameCount);
             TimeSpan ofsetTime = TimeSpan.FromMilliseconds(interval * frameCount);
             // After a pause, the start time is moved back by the time already played, so
             // elapsed-time frame prediction continues from the current frame instead of from zero.
@@ -749,7 +748,7 @@ namespace MimeTor
                     axWindowsMediaPlayer1.Ctlcontrols.stop();
                     axWindowsMediaPlayer1.URL = mediaFile;
                     axWindowsMediaPlayer1.settings.volume = Math.Min(trackBar1.Value * 10, 100);
-                    axWindowsMediaPlayer1.settings.rate = (float)float.Parse(cbox_speed.SelectedItem.ToString());
+                    axWindowsMediaPlayer1.settings.rate = float.Parse(cbox_speed.SelectedItem.ToString());
                     axWindowsMediaPlayer1.Ctlcontrols.play();
                 }
             }

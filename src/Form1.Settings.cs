@@ -65,9 +65,7 @@ namespace MimeTor
 
                         int temp_hour = (temp_msec / 3600);
                         int temp_min = ((temp_msec / 60) % 60);
-                        // The outer % 60 has no effect, because temp_msec % 60 is already below
-                        // 60.
-                        int temp_sec = ((temp_msec % 60) % 60);
+                        int temp_sec = (temp_msec % 60);
 
                         DateTime dt_temp = new DateTime(2010, 1, 1, temp_hour, temp_min, temp_sec);
                         dateTimePickerBmpHoldTime.Value = dt_temp;
@@ -455,10 +453,8 @@ namespace MimeTor
                         listView2.Clear();
                         for (int i = 0; i < vArrayCnt; i++)
                         {
-                            DateTime vStart = new DateTime();
-                            DateTime vEnd = new DateTime();
-                            vStart = eventList[i * 2];
-                            vEnd = eventList[i * 2 + 1];
+                            DateTime vStart = eventList[i * 2];
+                            DateTime vEnd = eventList[i * 2 + 1];
 
                             // Remove(0, 5) strips the leading "yyyy-", so "2021-03-05 14:00:00"
                             // becomes "03-05 14:00:00".
@@ -640,108 +636,76 @@ namespace MimeTor
         #region 이벤트 처리
         private void event_screen_stop_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_stop_screen_share_white_36pt;
-            lBoxScreenOff.Image = img;
+            lBoxScreenOff.Image = Properties.Resources.ic_stop_screen_share_white_36pt;
         }
         private void event_screen_stop_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_stop_screen_share_black_36dp;
-            lBoxScreenOff.Image = img;
+            lBoxScreenOff.Image = Properties.Resources.ic_stop_screen_share_black_36dp;
         }
         private void lboxPause_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_pause_circle_filled_white_36dp;
-            lboxPause.Image = img;
+            lboxPause.Image = Properties.Resources.ic_pause_circle_filled_white_36dp;
         }
         private void lboxPause_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_pause_black_36dp;
-            lboxPause.Image = img;
+            lboxPause.Image = Properties.Resources.ic_pause_black_36dp;
         }
         private void lboxStop_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_stop_white_36dp;
-            lboxStop.Image = img;
+            lboxStop.Image = Properties.Resources.ic_stop_white_36dp;
         }
         private void lboxStop_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_stop_black_36dp;
-            lboxStop.Image = img;
+            lboxStop.Image = Properties.Resources.ic_stop_black_36dp;
         }
 
 
         private void lboxPlay_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_play_circle_filled_white_36dp;
-            lboxPlay.Image = img;
+            lboxPlay.Image = Properties.Resources.ic_play_circle_filled_white_36dp;
         }
 
         private void lboxPlay_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_play_circle_filled_36pt;
-            lboxPlay.Image = img;
+            lboxPlay.Image = Properties.Resources.ic_play_circle_filled_36pt;
         }
 
         private void lboxSave_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_save_white_36pt;
-            lboxSave.Image = img;
+            lboxSave.Image = Properties.Resources.ic_save_white_36pt;
         }
         private void lboxSave_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_save_36pt;
-            lboxSave.Image = img;
+            lboxSave.Image = Properties.Resources.ic_save_36pt;
         }
 
         private void lboxOpen_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_folder_open_white_36pt;
-            lboxOpen.Image = img;
+            lboxOpen.Image = Properties.Resources.ic_folder_open_white_36pt;
         }
 
         private void lboxOpen_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_folder_open_36pt;
-            lboxOpen.Image = img;
+            lboxOpen.Image = Properties.Resources.ic_folder_open_36pt;
         }
 
         private void lboxNewFile_hover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_create_new_folder_white_36pt;
-            lboxNewFile.Image = img;
+            lboxNewFile.Image = Properties.Resources.ic_create_new_folder_white_36pt;
         }
         private void lboxNewFile_leave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_create_new_folder_36pt;
-            lboxNewFile.Image = img;
+            lboxNewFile.Image = Properties.Resources.ic_create_new_folder_36pt;
         }
 
         private void labMultiMonitor_MouseHover(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_screen_share_white_18dp;
-            labMultiMonitor.Image = img;
+            labMultiMonitor.Image = Properties.Resources.ic_screen_share_white_18dp;
         }
 
         private void labMultiMonitor_MouseLeave(object sender, EventArgs e)
         {
-            Label lbl = new Label();
-            Image img = Properties.Resources.ic_screen_share_black_36dp;
-            labMultiMonitor.Image = img;
+            labMultiMonitor.Image = Properties.Resources.ic_screen_share_black_36dp;
         }
 
 
@@ -917,7 +881,7 @@ namespace MimeTor
 
             if (BootOnOff == true)
             {
-                key.SetValue(keyName, Application.ExecutablePath.ToString());
+                key.SetValue(keyName, Application.ExecutablePath);
             }
             else
             {
@@ -940,7 +904,6 @@ namespace MimeTor
 
             for (int i = 0; i < listView1.Items.Count; i++)
             {
-                string temp = listView1.Items[i].SubItems[1].Text;
                 if (listView1.Items[i].SubItems[1].Text == "대기환경표출")
                 {
                     deleteIndex.Add(i);

@@ -862,11 +862,8 @@ namespace MimeTor
                     selNum = iText.Index;
                 int SelNumStartEnd = selNum * 2;
 
-                DateTime dateSet = new DateTime();
-                DateTime dateSet2 = new DateTime();
-
-                dateSet = seasonList[SelNumStartEnd];
-                dateSet2 = seasonList[SelNumStartEnd + 1];
+                DateTime dateSet = seasonList[SelNumStartEnd];
+                DateTime dateSet2 = seasonList[SelNumStartEnd + 1];
 
                 // Setting the pickers raises dtSeasonEnd_ValueChanged, which writes the same
                 // values back into the pair and the row text.
@@ -905,10 +902,8 @@ namespace MimeTor
                 selNum = iText.Index;
             int SelNumStartEnd = selNum * 2;
 
-            DateTime dateSet = new DateTime();
-            DateTime dateSet2 = new DateTime();
-            dateSet = eventList[SelNumStartEnd];
-            dateSet2 = eventList[SelNumStartEnd + 1];
+            DateTime dateSet = eventList[SelNumStartEnd];
+            DateTime dateSet2 = eventList[SelNumStartEnd + 1];
 
             dtSeasonStart.Value = dateSet;
             dtSeasonEnd.Value = dateSet2;

@@ -565,9 +565,6 @@ namespace MimeTor
             dlg.ScreenModeSelect(_strScreenMode);
             dlg.StartBootSet(_boolBootStatus);
 
-            DateTime tmpStartTime = this.dateTimePickerDateStart.Value;
-            DateTime tmpStopTime = this.dateTimePickerDateStart.Value;
-
             Version ver = Assembly.GetEntryAssembly().GetName().Version;
 
             this.Text = String.Format("{0} Ver.{1}.{2} / Build Time ({3})", "DrasaNex Media Fasade Player", ver.Major, ver.Minor, GetBuildDataTime(ver));

@@ -41,9 +41,6 @@ namespace MimeTor
                 {
                     string strData = "";
 
-                    XmlWriterSettings wSettings = new XmlWriterSettings();
-                    wSettings.Indent = true;
-
                     bool breadStart = false;
                     int count = 0;
 
@@ -89,10 +86,9 @@ namespace MimeTor
                     // and high, so a missing city or short data throws and falls to the failure
                     // message.
                     string[] strTodayWeather = strData.Split('/')[1].Split(',');
-                    string strResult = "";
                     // Raised on the worker thread, so handlers that touch controls must marshal to
                     // the UI thread; with no subscriber nothing is raised.
-                    eventDelWeather?.Invoke(this, strResult = strTodayWeather[1]+" 최저 : " + strTodayWeather[2] + " ℃ 최고 : " + strTodayWeather[3]+" ℃");
+                    eventDelWeather?.Invoke(this, strTodayWeather[1]+" 최저 : " + strTodayWeather[2] + " ℃ 최고 : " + strTodayWeather[3]+" ℃");
                  }
             }
             catch (Exception)
