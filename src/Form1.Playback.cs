@@ -1275,7 +1275,7 @@ namespace MimeTor
                 listView2.View = View.Details;
                 listView2.GridLines = true;
                 listView2.FullRowSelect = true;
-                // Columns are added on every load, so repeated opens add duplicate columns.
+                // FileLoadAlldata cleared the columns with the list, so they are added again.
                 listView2.Columns.Add("이벤트", 200, HorizontalAlignment.Left);
                 listView2.Columns.Add("파일명", 1500, HorizontalAlignment.Left);
 
