@@ -528,7 +528,7 @@ namespace MimeTor
                         {
                             //세정 스케쥴 처리 판정 플래그 untrue
                             seasonNewStart = false;
-                            int dTemp = Convert.ToInt32(DateTime.Now.Month) - 1;
+                            int dTemp = DateTime.Now.Month - 1;
                             int cnt = 0;
                             for (int i = 0; i < listView1.Items.Count; i++)
                             {
